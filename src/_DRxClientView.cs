@@ -597,17 +597,13 @@ namespace RXCLIENTVIEWLib
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_PaperBinName(int Index);
 
-        /// <summary>
-        /// The enum named in each parameter is what the type library declares for that argument,
-        /// and the COM call depends on it. Changing the parameter type changes the marshaled value.
-        /// </summary>
         [DispId(159)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        int SetFilterStringValue([ComAliasName("RXCLIENTVIEWLib.enumLongSettings")] enumLongSettings Setting, [MarshalAs(UnmanagedType.BStr)] string Data);
+        int SetFilterStringValue([ComAliasName("RXCLIENTVIEWLib.enumStringSettings")] enumStringSettings Setting, [MarshalAs(UnmanagedType.BStr)] string Data);
 
         [DispId(160)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        int SetFilterLongValue([ComAliasName("RXCLIENTVIEWLib.enumStringSettings")] enumStringSettings Setting, int Data);
+        int SetFilterLongValue([ComAliasName("RXCLIENTVIEWLib.enumLongSettings")] enumLongSettings Setting, int Data);
 
         [DispId(161)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
