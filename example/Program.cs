@@ -27,7 +27,7 @@ namespace RXCLIENTVIEWLib
             view.AboutBox();
 
             Console.WriteLine("Calls the control received:");
-            foreach (string call in ((RxClientView)(object)view).Calls)
+            foreach (string call in ((RxClientView)view).Calls)
             {
                 Console.WriteLine("  " + call);
             }

@@ -13,7 +13,7 @@ namespace RXCLIENTVIEWLib
     {
         private readonly _DRxClientView view = RxClientView.Create();
 
-        private RxClientView Control => (RxClientView)(object)view;
+        private RxClientView Control => (RxClientView)view;
 
         [Fact]
         public void ZoomAndRedraw()
